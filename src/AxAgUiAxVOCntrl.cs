@@ -958,4 +958,112 @@ namespace DradaVex.STKX
 		}
 		#endregion
 	}
+
+	/// <summary>
+	/// Sink that relays the events of the ActiveX control to the hosting AxAgUiAxVOCntrl.
+	/// </summary>
+	[System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
+	public class AxAgUiAxVOCntrlEventMulticaster : IAgUiAxVOCntrlEvents
+	{
+		/// <summary>
+		/// Every relayed event names this parent as its sender, so handlers see the control itself.
+		/// </summary>
+		private AxAgUiAxVOCntrl parent;
+
+		public AxAgUiAxVOCntrlEventMulticaster(AxAgUiAxVOCntrl parent)
+		{
+			this.parent = parent;
+		}
+
+		public virtual void KeyDown(ref short keyCode, short shift)
+		{
+			IAgUiAxVOCntrlEvents_KeyDownEvent e = new IAgUiAxVOCntrlEvents_KeyDownEvent(keyCode, shift);
+			parent.RaiseOnKeyDownEvent(parent, e);
+			// A handler's change to e.keyCode goes back to the control through the ref parameter.
+			keyCode = e.keyCode;
+		}
+
+		public virtual void KeyPress(ref short keyAscii)
+		{
+			IAgUiAxVOCntrlEvents_KeyPressEvent e = new IAgUiAxVOCntrlEvents_KeyPressEvent(keyAscii);
+			parent.RaiseOnKeyPressEvent(parent, e);
+			keyAscii = e.keyAscii;
+		}
+
+		public virtual void KeyUp(ref short keyCode, short shift)
+		{
+			IAgUiAxVOCntrlEvents_KeyUpEvent e = new IAgUiAxVOCntrlEvents_KeyUpEvent(keyCode, shift);
+			parent.RaiseOnKeyUpEvent(parent, e);
+			keyCode = e.keyCode;
+		}
+
+		public virtual void Click()
+		{
+			System.EventArgs e = new System.EventArgs();
+			parent.RaiseOnClickEvent(parent, e);
+		}
+
+		public virtual void DblClick()
+		{
+			System.EventArgs e = new System.EventArgs();
+			parent.RaiseOnDblClick(parent, e);
+		}
+
+		public virtual void MouseDown(short button, short shift, int x, int y)
+		{
+			IAgUiAxVOCntrlEvents_MouseDownEvent e = new IAgUiAxVOCntrlEvents_MouseDownEvent(button, shift, x, y);
+			parent.RaiseOnMouseDownEvent(parent, e);
+		}
+
+		public virtual void MouseMove(short button, short shift, int x, int y)
+		{
+			IAgUiAxVOCntrlEvents_MouseMoveEvent e = new IAgUiAxVOCntrlEvents_MouseMoveEvent(button, shift, x, y);
+			parent.RaiseOnMouseMoveEvent(parent, e);
+		}
+
+		public virtual void MouseUp(short button, short shift, int x, int y)
+		{
+			IAgUiAxVOCntrlEvents_MouseUpEvent e = new IAgUiAxVOCntrlEvents_MouseUpEvent(button, shift, x, y);
+			parent.RaiseOnMouseUpEvent(parent, e);
+		}
+
+		public virtual void OLEDragDrop(AgDataObject data, int effect, short button, short shift, int x, int y)
+		{
+			IAgUiAxVOCntrlEvents_OLEDragDropEvent e = new IAgUiAxVOCntrlEvents_OLEDragDropEvent(data, effect, button, shift, x, y);
+			parent.RaiseOnOLEDragDrop(parent, e);
+		}
+
+		public virtual void MouseWheel(short button, short shift, short delta, int x, int y)
+		{
+			IAgUiAxVOCntrlEvents_MouseWheelEvent e = new IAgUiAxVOCntrlEvents_MouseWheelEvent(button, shift, delta, x, y);
+			parent.RaiseOnMouseWheelEvent(parent, e);
+		}
+
+		/// <summary>
+		/// path names the object being edited, the one StartObjectEditing was given.
+		/// </summary>
+		public virtual void OnObjectEditingStart(string path)
+		{
+			IAgUiAxVOCntrlEvents_OnObjectEditingStartEvent e = new IAgUiAxVOCntrlEvents_OnObjectEditingStartEvent(path);
+			parent.RaiseOnOnObjectEditingStart(parent, e);
+		}
+
+		public virtual void OnObjectEditingApply(string path)
+		{
+			IAgUiAxVOCntrlEvents_OnObjectEditingApplyEvent e = new IAgUiAxVOCntrlEvents_OnObjectEditingApplyEvent(path);
+			parent.RaiseOnOnObjectEditingApply(parent, e);
+		}
+
+		public virtual void OnObjectEditingCancel(string path)
+		{
+			IAgUiAxVOCntrlEvents_OnObjectEditingCancelEvent e = new IAgUiAxVOCntrlEvents_OnObjectEditingCancelEvent(path);
+			parent.RaiseOnOnObjectEditingCancel(parent, e);
+		}
+
+		public virtual void OnObjectEditingStop(string path)
+		{
+			IAgUiAxVOCntrlEvents_OnObjectEditingStopEvent e = new IAgUiAxVOCntrlEvents_OnObjectEditingStopEvent(path);
+			parent.RaiseOnOnObjectEditingStop(parent, e);
+		}
+	}
 }
