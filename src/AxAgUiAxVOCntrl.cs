@@ -706,8 +706,7 @@ namespace DradaVex.STKX
             {
                 throw new AxHost.InvalidActiveXStateException("PickInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            VALLELOR.STKX.AgPickInfoData p_PickInfo = this.ocx.PickInfo(x, y);
-            return p_PickInfo;
+            return this.ocx.PickInfo(x, y);
         }
         public virtual void ZoomIn()
         {
@@ -727,8 +726,7 @@ namespace DradaVex.STKX
             {
                 throw new AxHost.InvalidActiveXStateException("RubberBandPickInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            VALLELOR.STKX.AgRubberBandPickInfoData p_RubberBandPickInfo = this.ocx.RubberBandPickInfo(left, top, right, bottom);
-            return p_RubberBandPickInfo;
+            return this.ocx.RubberBandPickInfo(left, top, right, bottom);
         }
         /// <summary>
         /// winID identifies another control window, the same kind of value as the WinID property.

@@ -621,8 +621,7 @@ namespace DradaVex.STKX
             {
                 throw new AxHost.InvalidActiveXStateException("PickInfo", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            VALLELOR.STKX.AgPickInfoData ret = this.ocx.PickInfo(x, y);
-            return ret;
+            return this.ocx.PickInfo(x, y);
         }
         /// <summary>
         /// The window id is handed to the control unchanged. The same id space is used by the WinID
@@ -646,8 +645,7 @@ namespace DradaVex.STKX
             {
                 throw new AxHost.InvalidActiveXStateException("RubberBandPickInfo", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            VALLELOR.STKX.AgRubberBandPickInfoData ret = this.ocx.RubberBandPickInfo(left, top, right, bottom);
-            return ret;
+            return this.ocx.RubberBandPickInfo(left, top, right, bottom);
         }
         /// <summary>
         /// The latitude, longitude and altitude are interpreted according to drawCoords. The
@@ -659,8 +657,7 @@ namespace DradaVex.STKX
             {
                 throw new AxHost.InvalidActiveXStateException("GetWindowProjectedPosition", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            VALLELOR.STKX.AgWinProjPos ret = this.ocx.GetWindowProjectedPosition(lat, lon, alt, drawCoords);
-            return ret;
+            return this.ocx.GetWindowProjectedPosition(lat, lon, alt, drawCoords);
         }
         /// <summary>
         /// The file name is passed through unchecked, so a missing or invalid file is reported by
