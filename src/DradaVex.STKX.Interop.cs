@@ -91,9 +91,9 @@ namespace DradaVex.STKX {
                 // ocx is null. It is forwarded to the component only once ocx is attached.
                 base.BackColor = value;
                 if ((ocx != null)) {
-                    // The Color is converted to an OLE colour and cast to UInt32 to match the
-                    // component's ComAliasName("System.UInt32") property type.
-                    this.ocx.BackColor = ((System.UInt32)(System.Windows.Forms.AxHost.GetOleColorFromColor(value)));
+                    // The Color is converted to an OLE colour, the UInt32 that the component's
+                    // ComAliasName("System.UInt32") property takes.
+                    this.ocx.BackColor = System.Windows.Forms.AxHost.GetOleColorFromColor(value);
                 }
             }
         }
